@@ -48,6 +48,19 @@ public class FruitsPannel : MonoBehaviour
         strbry.SetActive(false);
         watrmillon.SetActive(false);
         
+        anar1.GetComponent<AudioSource>().enabled = false;
+        appl1.GetComponent<AudioSource>().enabled = false;
+        banana1.GetComponent<AudioSource>().enabled = false;
+        cherry1.GetComponent<AudioSource>().enabled = false;
+        cocnt1.GetComponent<AudioSource>().enabled = false;
+        guava1.GetComponent<AudioSource>().enabled = false;
+        mango1.GetComponent<AudioSource>().enabled = false;
+        orange1.GetComponent<AudioSource>().enabled = false;
+        peach1.GetComponent<AudioSource>().enabled = false;
+        pear1.GetComponent<AudioSource>().enabled = false;
+        pinappl1.GetComponent<AudioSource>().enabled = false;
+        strbry1.GetComponent<AudioSource>().enabled = false;
+        watrmillon1.GetComponent<AudioSource>().enabled = false;
        
     }
 
