@@ -8,6 +8,7 @@ namespace UnityEngine
     {
         readonly List<Component> components = new List<Component>();
         readonly List<GameObject> children = new List<GameObject>();
+        readonly GameObject parent;
         bool active = true;
 
         public GameObject(string name, GameObject parent = null)
@@ -16,10 +17,6 @@ namespace UnityEngine
             this.parent = parent;
             parent?.children.Add(this);
         }
-
-        public GameObject parent { get; }
-
-        public bool activeSelf => active;
 
         /// <summary>False when the object or any of its parents is inactive, or it is destroyed.</summary>
         public bool activeInHierarchy => !destroyed && active && (parent == null || parent.activeInHierarchy);

@@ -23,7 +23,7 @@ namespace UnityEngine
         static int frameCount;
 
         /// <summary>Game time of the frame being run, in seconds.</summary>
-        public static double Time => frameCount / (double)FramesPerSecond;
+        static double Time => frameCount / (double)FramesPerSecond;
 
         /// <summary>Unloads the scene: no behaviours, Invokes, Destroys, held key or Quit, and time back at 0.</summary>
         public static void Clear()
