@@ -93,12 +93,12 @@ public GameObject DaysPannel;
 		DaysPannel.SetActive (false);
 	}
 	/// <summary>
-	/// This handler deactivates every panel, including the main one, and activates none.
+	/// There is no poems panel, so this handler keeps the main panel showing and hides the rest.
 	/// </summary>
 	public void PoemsGoButtob()
 	{
 		admob_mannager.Instance.ShowInstantiate();
-		MainPannel.SetActive (false);
+		MainPannel.SetActive (true);
 		ALPHABETES_PANNEL.SetActive (false);
 		FRUITS_PANNEL.SetActive (false);
 		ALIF_B_PANNEL.SetActive (false);

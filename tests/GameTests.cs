@@ -44,11 +44,11 @@ public class GameTests
     [InlineData("TashGoButtob", "TASH_PANNEL")]
     [InlineData("MonthsGoButtob", "MonthsPannel")]
     [InlineData("DaysGoButtob", "DaysPannel")]
-    [InlineData("PoemsGoButtob", null)]
+    [InlineData("PoemsGoButtob", "MainPannel")]
     public void GoButtonOpensItsPanelAloneWithNothingOnItYet(string button, string panel)
     {
         var report = Opened().Play("MainMenuManager." + button);
-        Assert.Equal(panel == null ? new string[0] : new[] { panel }, report.Shown.Intersect(Panels));
+        Assert.Equal(new[] { panel }, report.Shown.Intersect(Panels));
         Assert.Empty(Items(report));
         Assert.Empty(report.Sounds);
         Assert.Equal(new[] { Interstitial }, report.Ads);
