@@ -55,21 +55,21 @@ namespace UnityEngine
 
         public static void Frame()
         {
-            foreach (var behaviour in behaviours.FindAll(b => b))
+            foreach (var behaviour in behaviours.ToArray())
             {
                 if (behaviour.gameObject.activeInHierarchy && awoken.Add(behaviour))
                 {
                     Call(behaviour, "Awake");
                 }
             }
-            foreach (var behaviour in behaviours.FindAll(b => b && awoken.Contains(b)))
+            foreach (var behaviour in behaviours.FindAll(awoken.Contains))
             {
                 if (Runs(behaviour) && started.Add(behaviour))
                 {
                     Call(behaviour, "Start");
                 }
             }
-            foreach (var behaviour in behaviours.FindAll(b => b && started.Contains(b)))
+            foreach (var behaviour in behaviours.FindAll(started.Contains))
             {
                 if (Runs(behaviour))
                 {
@@ -92,7 +92,7 @@ namespace UnityEngine
 
         static bool Runs(MonoBehaviour behaviour)
         {
-            return behaviour && behaviour.enabled && behaviour.gameObject.activeInHierarchy;
+            return behaviour.enabled && behaviour.gameObject.activeInHierarchy;
         }
 
         /// <summary>Calls a message method by name, public or not, when the behaviour has one.</summary>
