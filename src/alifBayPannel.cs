@@ -55,7 +55,7 @@ public partial class alifBayPannel : MonoBehaviour {
 
 
 	/// <summary>
-	/// Start puts the screen in its resting state: all 35 pictures hidden and all 35 sounds
+	/// Start puts the screen in its resting state: all 36 pictures hidden and all 36 sounds
 	/// disabled, so nothing shows or plays until a button is pressed. A letter added to the fields
 	/// must also be added here. Otherwise it starts visible or audible and stays that way until
 	/// some handler touches it.
@@ -150,8 +150,8 @@ public partial class alifBayPannel : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Every button handler follows one rule. It writes the full state of all 35 pictures and all
-	/// 35 sounds, with exactly one letter set to true in each list. Writing every letter, rather
+	/// Every button handler follows one rule. It writes the full state of all 36 pictures and all
+	/// 36 sounds, with exactly one letter set to true in each list. Writing every letter, rather
 	/// than only the previous one, means the handlers need no record of what was last pressed, and
 	/// any press leaves exactly one letter visible and audible. When a letter is added, every
 	/// handler needs two new lines. Missing one leaves that letter showing or sounding after
