@@ -49,7 +49,7 @@ public GameObject DaysPannel;
 	/// </summary>
 	public void AlphabetsGoButtob()
 	{
-		admob_mannager.Instance.ShowInstantiate();
+		admob_mannager.Instance.ShowInterstitial();
 		MainPannel.SetActive (false);
 		ALPHABETES_PANNEL.SetActive (true);
 		FRUITS_PANNEL.SetActive (false);
@@ -61,7 +61,7 @@ public GameObject DaysPannel;
 	}
 	public void FruitsGoButtob()
 	{
-		admob_mannager.Instance.ShowInstantiate();
+		admob_mannager.Instance.ShowInterstitial();
 		MainPannel.SetActive (false);
 		ALPHABETES_PANNEL.SetActive (false);
 		FRUITS_PANNEL.SetActive (true);
@@ -72,7 +72,7 @@ public GameObject DaysPannel;
 	}
 	public void AlifBGoButtob()
 	{
-		admob_mannager.Instance.ShowInstantiate();
+		admob_mannager.Instance.ShowInterstitial();
 		MainPannel.SetActive (false);
 		ALPHABETES_PANNEL.SetActive (false);
 		FRUITS_PANNEL.SetActive (false);
@@ -83,7 +83,7 @@ public GameObject DaysPannel;
 	}
 	public void TashGoButtob()
 	{
-		admob_mannager.Instance.ShowInstantiate();
+		admob_mannager.Instance.ShowInterstitial();
 		MainPannel.SetActive (false);
 		ALPHABETES_PANNEL.SetActive (false);
 		FRUITS_PANNEL.SetActive (false);
@@ -97,7 +97,7 @@ public GameObject DaysPannel;
 	/// </summary>
 	public void PoemsGoButtob()
 	{
-		admob_mannager.Instance.ShowInstantiate();
+		admob_mannager.Instance.ShowInterstitial();
 		MainPannel.SetActive (true);
 		ALPHABETES_PANNEL.SetActive (false);
 		FRUITS_PANNEL.SetActive (false);
@@ -112,7 +112,7 @@ public GameObject DaysPannel;
 		/// </summary>
 		public void BackButton()
 	{
-		admob_mannager.Instance.ShowInstantiate();
+		admob_mannager.Instance.ShowInterstitial();
 		MainPannel.SetActive (true);
 		ALPHABETES_PANNEL.SetActive (false);
 		FRUITS_PANNEL.SetActive (false);
@@ -123,7 +123,7 @@ public GameObject DaysPannel;
 	}
 	public void MonthsGoButtob()
 	{
-		admob_mannager.Instance.ShowInstantiate();
+		admob_mannager.Instance.ShowInterstitial();
 		MainPannel.SetActive (false);
 		ALPHABETES_PANNEL.SetActive (false);
 		FRUITS_PANNEL.SetActive (false);
@@ -134,7 +134,7 @@ public GameObject DaysPannel;
 	}
 	public void DaysGoButtob()
 	{
-		admob_mannager.Instance.ShowInstantiate();
+		admob_mannager.Instance.ShowInterstitial();
 		MainPannel.SetActive (false);
 		ALPHABETES_PANNEL.SetActive (false);
 		FRUITS_PANNEL.SetActive (false);

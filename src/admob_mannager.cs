@@ -25,7 +25,7 @@ public class admob_mannager : MonoBehaviour, IAdmobListener {
 	/// <summary>
 	/// Shows an interstitial only when one has loaded, then asks for the next.
 	/// </summary>
-	public void ShowInstantiate () {
+	public void ShowInterstitial () {
 		if (interstitialLoaded) {
 			interstitialLoaded = false;
 			Admob.Instance().showInterstitial();
