@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 public class startPannel : MonoBehaviour
@@ -18,6 +17,6 @@ public class startPannel : MonoBehaviour
 	public void Destroy1()
 	{
 		// Destroying the GameObject also removes its children.
-		UnityEngine.Object.Destroy(gameObject);
+		Destroy(gameObject);
 	}
 }
